@@ -33,7 +33,7 @@ public class DtoJsonTests
         var login = new LoginResponseDto(true, "OK", "jwt", Guid.NewGuid(), "Client", "Acme", "a@acme.test", "acme");
 
         Assert.Equal(login with { Username = "" }, WriteAndRead(login, "Username"));
-        AssertRoundTrips(login, new LoginRequestDto("C001", "secret"), new ForgotPasswordRequestDto("C001"),
+        AssertRoundTrips(new LoginRequestDto("C001", "secret"), new ForgotPasswordRequestDto("C001"),
             new ResetPasswordRequestDto("C001", "token", "new-secret"), new RequestOtpRequestDto("+50760000000"),
             new VerifyOtpRequestDto("+50760000000", "123456"), new VerifyOtpResponseDto(true, "Verified", Guid.NewGuid()));
     }
@@ -46,7 +46,7 @@ public class DtoJsonTests
 
         Assert.Equal(client with { CustomDailySmsLimit = null, CustomMonthlySmsLimit = null, NextDueDate = null },
             WriteAndRead(client, "CustomDailySmsLimit", "CustomMonthlySmsLimit", "NextDueDate"));
-        AssertRoundTrips(client, new CreateClientDto("Acme", "C001", "a@acme.test", null, Guid.NewGuid(), 200),
+        AssertRoundTrips(new CreateClientDto("Acme", "C001", "a@acme.test", null, Guid.NewGuid(), 200),
             new UpdateClientDto("Acme", "C001", "a@acme.test", null, false), new SetClientCredentialsDto("a@acme.test", "secret"),
             new SetOperatorCredentialsDto("operator", "secret", true));
     }
@@ -59,7 +59,7 @@ public class DtoJsonTests
 
         Assert.Equal(plan with { ClientCount = 0 }, WriteAndRead(plan, "ClientCount"));
         Assert.Equal(request with { IsActive = true }, WriteAndRead(request, "IsActive"));
-        AssertRoundTrips(plan, request, new AssignSubscriptionPlanDto(Guid.NewGuid(), Guid.NewGuid(), 200, null, 3, Now));
+        AssertRoundTrips(new AssignSubscriptionPlanDto(Guid.NewGuid(), Guid.NewGuid(), 200, null, 3, Now));
     }
 
     [Fact]
@@ -83,7 +83,7 @@ public class DtoJsonTests
         Assert.Equal(recorded with { ExtendMonths = 1 }, WriteAndRead(recorded, "ExtendMonths"));
         Assert.Equal(erp with { ExtendMonths = 1 }, WriteAndRead(erp, "ExtendMonths"));
         Assert.Equal(bulk.Invoices, WriteAndRead(bulk).Invoices);
-        AssertRoundTrips(issue, pay, invoice, summary, recorded, erp,
+        AssertRoundTrips(
             new ClientPaymentDto(Guid.NewGuid(), Guid.NewGuid(), "Acme", 25.50m, "F-1", Now, 3, Now.AddMonths(3), "admin", null, Now));
     }
 
@@ -93,7 +93,7 @@ public class DtoJsonTests
         var update = new UpdatePhoneLineDto("Main", true, Guid.NewGuid(), true);
 
         Assert.Equal(update with { IsSystemGateway = false }, WriteAndRead(update, "IsSystemGateway"));
-        AssertRoundTrips(update, new CreatePhoneLineDto(Guid.NewGuid(), "+50760000000", null, true), new UpdateLineAliasDto("Main"),
+        AssertRoundTrips(new CreatePhoneLineDto(Guid.NewGuid(), "+50760000000", null, true), new UpdateLineAliasDto("Main"),
             new PhoneLineDto(Guid.NewGuid(), Guid.NewGuid(), "Acme", "+50760000000", "Main", true, Now, true, "Pixel", Now, true,
                 "Online", true, "Running", true, true, "operator", true));
     }
@@ -106,8 +106,7 @@ public class DtoJsonTests
             DeviceStatus.Offline, 80, false, Now, Now);
 
         Assert.Equal(heartbeat with { IsServiceActive = true }, WriteAndRead(heartbeat, "IsServiceActive"));
-        Assert.Equal(DeviceStatus.Offline, WriteAndRead(device).Status);
-        AssertRoundTrips(device, heartbeat, new DeviceRegisterRequestDto("+50760000000", "hw-1", "Pixel", "1.2"),
+        AssertRoundTrips(device, new DeviceRegisterRequestDto("+50760000000", "hw-1", "Pixel", "1.2"),
             new DeviceRegisterResponseDto(true, "Registered", Guid.NewGuid(), Guid.NewGuid(), "Acme", "Main"));
     }
 
@@ -121,9 +120,7 @@ public class DtoJsonTests
         var update = new UpdateSmsStatusDto(message.Id, SmsStatus.Failed, "No signal");
 
         Assert.Equal(bulk.Messages, WriteAndRead(bulk).Messages);
-        Assert.Equal(SmsStatus.Sent, WriteAndRead(message).Status);
-        Assert.Equal(SmsStatus.Failed, WriteAndRead(update).Status);
-        AssertRoundTrips(enqueue, message, update, new PendingSmsResponseDto(message.Id, "+50761111111", "Ana", "Hello", Now));
+        AssertRoundTrips(message, update, new PendingSmsResponseDto(message.Id, "+50761111111", "Ana", "Hello", Now));
     }
 
     [Fact]
@@ -136,7 +133,6 @@ public class DtoJsonTests
         Assert.Equal(single with { IsTest = false }, WriteAndRead(single, "IsTest"));
         Assert.Equal((bulk.PhoneLineId, false), (read.PhoneLineId, read.IsTest));
         Assert.Equal(bulk.Messages, read.Messages);
-        AssertRoundTrips(single, bulk.Messages[0]);
     }
 
     [Fact]
@@ -146,7 +142,7 @@ public class DtoJsonTests
 
         Assert.Equal(dashboard with { TotalMrr = 0m, PendingReceivables = 0m, CollectedThisMonth = 0m },
             WriteAndRead(dashboard, "TotalMrr", "PendingReceivables", "CollectedThisMonth"));
-        AssertRoundTrips(dashboard, new AuditSummaryDto(10, 3, 1, 2),
+        AssertRoundTrips(new AuditSummaryDto(10, 3, 1, 2),
             new AuditLogDto(Guid.NewGuid(), Now, "Client", "C001", "acme", null, "Login", "Auth", "", "127.0.0.1", "test", "",
                 null, null, false));
     }
